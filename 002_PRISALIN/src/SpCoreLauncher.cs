@@ -14,6 +14,9 @@ namespace PRISALIN
         public string workingDirectory = ".";
         public string executablePath = "z9.spcore.exe";
 
+        // Arguments written before the program arguments (JavaLauncher puts the JVM's here).
+        public string leadingArguments = "";
+
         // Program arguments to the spcore .NET executable.
         public Dictionary<string, string> programArgs = new Dictionary<string, string>();
     }
@@ -97,7 +100,7 @@ namespace PRISALIN
                 throw new Exception("Does not exist: " + exeStartInfo.WorkingDirectory);
             }
 
-            exeStartInfo.Arguments = "";
+            exeStartInfo.Arguments = args.leadingArguments;
             string logArgs = exeStartInfo.Arguments;
             foreach (KeyValuePair<string, string> programArg in args.programArgs)
             {

@@ -1,0 +1,6 @@
+namespace PRISALIN
+{
+    public delegate void SpCoreLauncherExitHandler(int exitCode);
+
+    public delegate void JavaLauncherExitHandler(int exitCode);
+}
