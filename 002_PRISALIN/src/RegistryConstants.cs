@@ -121,6 +121,27 @@ namespace PRISALIN
 				return "DiagnosticsDriver";
 			}
 		}
+		public virtual string LICENSE
+		{
+			get
+			{
+				return "License";
+			}
+		}
+		public virtual string REPORT_LICENSE_STATE
+		{
+			get
+			{
+				return "ReportLicenseState";
+			}
+		}
+		public virtual bool DEFAULT_REPORT_LICENSE_STATE
+		{
+			get
+			{
+				return false;
+			}
+		}
 
 		// PRISALIN registry values.
 		public virtual string HOST_ADDRESS

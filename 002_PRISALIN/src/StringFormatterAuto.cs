@@ -259,6 +259,54 @@ namespace PRISALIN
                     return StringFormatterAutoResource.Quantifiable_DOOR_GROUP;
                 case Z9ApiEnums.Quantifiable.DOOR_ZK_OMNI:
                     return StringFormatterAutoResource.Quantifiable_DOOR_ZK_OMNI;
+                case Z9ApiEnums.Quantifiable.basic:
+                    return StringFormatterAutoResource.Quantifiable_basic;
+                case Z9ApiEnums.Quantifiable.pmsIntegration:
+                    return StringFormatterAutoResource.Quantifiable_pmsIntegration;
+                case Z9ApiEnums.Quantifiable.spaceManagement:
+                    return StringFormatterAutoResource.Quantifiable_spaceManagement;
+                case Z9ApiEnums.Quantifiable.aca2p:
+                    return StringFormatterAutoResource.Quantifiable_aca2p;
+                case Z9ApiEnums.Quantifiable.questAndAccess:
+                    return StringFormatterAutoResource.Quantifiable_questAndAccess;
+                case Z9ApiEnums.Quantifiable.questAndAccessHotel:
+                    return StringFormatterAutoResource.Quantifiable_questAndAccessHotel;
+                case Z9ApiEnums.Quantifiable.guestAndAccess:
+                    return StringFormatterAutoResource.Quantifiable_guestAndAccess;
+                case Z9ApiEnums.Quantifiable.tru2p:
+                    return StringFormatterAutoResource.Quantifiable_tru2p;
+                case Z9ApiEnums.Quantifiable.puk:
+                    return StringFormatterAutoResource.Quantifiable_puk;
+                case Z9ApiEnums.Quantifiable.lockerHasAssignmentOption:
+                    return StringFormatterAutoResource.Quantifiable_lockerHasAssignmentOption;
+                case Z9ApiEnums.Quantifiable.lockerAllowsGlobalAssignment:
+                    return StringFormatterAutoResource.Quantifiable_lockerAllowsGlobalAssignment;
+                case Z9ApiEnums.Quantifiable.lockerLcDoubleFaultReversal:
+                    return StringFormatterAutoResource.Quantifiable_lockerLcDoubleFaultReversal;
+                case Z9ApiEnums.Quantifiable.lockerLcGlobalFaultForDoubleFault:
+                    return StringFormatterAutoResource.Quantifiable_lockerLcGlobalFaultForDoubleFault;
+                case Z9ApiEnums.Quantifiable.lockerLcLimitedApiUsage:
+                    return StringFormatterAutoResource.Quantifiable_lockerLcLimitedApiUsage;
+                case Z9ApiEnums.Quantifiable.lockerAllowsDynamicIndexing:
+                    return StringFormatterAutoResource.Quantifiable_lockerAllowsDynamicIndexing;
+                case Z9ApiEnums.Quantifiable.pages:
+                    return StringFormatterAutoResource.Quantifiable_pages;
+                case Z9ApiEnums.Quantifiable.lockerReceivesMobileAccessHint:
+                    return StringFormatterAutoResource.Quantifiable_lockerReceivesMobileAccessHint;
+                case Z9ApiEnums.Quantifiable.lockerAllowsTmmb:
+                    return StringFormatterAutoResource.Quantifiable_lockerAllowsTmmb;
+                case Z9ApiEnums.Quantifiable.lockerSpms:
+                    return StringFormatterAutoResource.Quantifiable_lockerSpms;
+                case Z9ApiEnums.Quantifiable.lockerSpmGroups:
+                    return StringFormatterAutoResource.Quantifiable_lockerSpmGroups;
+                case Z9ApiEnums.Quantifiable.pnNodes:
+                    return StringFormatterAutoResource.Quantifiable_pnNodes;
+                case Z9ApiEnums.Quantifiable.guestAccess:
+                    return StringFormatterAutoResource.Quantifiable_guestAccess;
+                case Z9ApiEnums.Quantifiable.accessPointerMasterKeys:
+                    return StringFormatterAutoResource.Quantifiable_accessPointerMasterKeys;
+                case Z9ApiEnums.Quantifiable.lockerPos:
+                    return StringFormatterAutoResource.Quantifiable_lockerPos;
                 default:
                     return '!' + value.ToString() + '!';
             }
@@ -392,6 +440,42 @@ namespace PRISALIN
                     return StringFormatterAutoResource.DevPlatform_SUPREMA;
                 case Z9ApiEnums.DevPlatform.VIDEO_IPRO:
                     return StringFormatterAutoResource.DevPlatform_VIDEO_IPRO;
+                case Z9ApiEnums.DevPlatform.all:
+                    return StringFormatterAutoResource.DevPlatform_all;
+                case Z9ApiEnums.DevPlatform.api:
+                    return StringFormatterAutoResource.DevPlatform_api;
+                case Z9ApiEnums.DevPlatform.apiLockerStatusOnly:
+                    return StringFormatterAutoResource.DevPlatform_apiLockerStatusOnly;
+                case Z9ApiEnums.DevPlatform.apiPublicOnly:
+                    return StringFormatterAutoResource.DevPlatform_apiPublicOnly;
+                case Z9ApiEnums.DevPlatform.apiPublicOnlyLockerStatusOnly:
+                    return StringFormatterAutoResource.DevPlatform_apiPublicOnlyLockerStatusOnly;
+                case Z9ApiEnums.DevPlatform.apiPublicOnlyZesProOnly:
+                    return StringFormatterAutoResource.DevPlatform_apiPublicOnlyZesProOnly;
+                case Z9ApiEnums.DevPlatform.zesPro:
+                    return StringFormatterAutoResource.DevPlatform_zesPro;
+                case Z9ApiEnums.DevPlatform.zesProNoPublicProviders:
+                    return StringFormatterAutoResource.DevPlatform_zesProNoPublicProviders;
+                case Z9ApiEnums.DevPlatform.zesProDevApiOnly:
+                    return StringFormatterAutoResource.DevPlatform_zesProDevApiOnly;
+                case Z9ApiEnums.DevPlatform.zesProDormakaba90App:
+                    return StringFormatterAutoResource.DevPlatform_zesProDormakaba90App;
+                case Z9ApiEnums.DevPlatform.ebioUsOnly:
+                    return StringFormatterAutoResource.DevPlatform_ebioUsOnly;
+                case Z9ApiEnums.DevPlatform.saltoShip:
+                    return StringFormatterAutoResource.DevPlatform_saltoShip;
+                case Z9ApiEnums.DevPlatform.impro1ds:
+                    return StringFormatterAutoResource.DevPlatform_impro1ds;
+                case Z9ApiEnums.DevPlatform.sp421:
+                    return StringFormatterAutoResource.DevPlatform_sp421;
+                case Z9ApiEnums.DevPlatform.sp220:
+                    return StringFormatterAutoResource.DevPlatform_sp220;
+                case Z9ApiEnums.DevPlatform.buspasdr:
+                    return StringFormatterAutoResource.DevPlatform_buspasdr;
+                case Z9ApiEnums.DevPlatform.publicwifi:
+                    return StringFormatterAutoResource.DevPlatform_publicwifi;
+                case Z9ApiEnums.DevPlatform.epic:
+                    return StringFormatterAutoResource.DevPlatform_epic;
                 default:
                     return '!' + value.ToString() + '!';
             }

@@ -10,7 +10,6 @@ using PRISALIN.Graphics.Properties;
 using log4net;
 using log4net.Appender;
 using PRISALIN.Utilities;
-using PRISALIN.cert;
 using System.Collections.Generic;
 
 namespace PRISALIN.Graphics {
@@ -796,7 +795,7 @@ namespace PRISALIN.Graphics {
             labelSpCoreCertificateValue.Text = string.IsNullOrWhiteSpace(spCoreKeystore) ?
                 Strings.CertificateType_SelfSigned :
                 Strings.CertificateType_Imported;
-            buttonResetPsiaCertificate.Enabled = !string.IsNullOrWhiteSpace(spCoreKeystore);
+            buttonResetSpCoreCertificate.Enabled = !string.IsNullOrWhiteSpace(spCoreKeystore);
             SetUIPropertyChange(true);
         }
 

@@ -24,7 +24,7 @@ namespace PRISALIN.Graphics
         /// The certificate password message text states this same minimum of 6, so change both
         /// together.
         /// </summary>
-        private static readonly int MIN_CERTIFICATE_PASSWORD_LEN = 6;
+        internal static readonly int MIN_CERTIFICATE_PASSWORD_LEN = 6;
 
         private static readonly int MaxSessionExpirationIntervalMinutes = 60;
 
@@ -38,23 +38,6 @@ namespace PRISALIN.Graphics
         /// time.
         /// </summary>
         private static bool VALIDATE_KEYSTORE = true;
-
-        private class LicenseContent
-        {
-            public string systemFingerprint;
-
-            public DateTime? trialExpirationDate;
-
-            public bool? trialExpirationDateIsRenewalDate;
-
-            public bool? renewalUpcoming;
-
-            public HashSet<Quantifiable> licensedBooleanQuantifiables = new HashSet<Quantifiable>();
-
-            public HashSet<DevPlatform> licensedDevPlatforms = new HashSet<DevPlatform>();
-
-            public Dictionary<Quantifiable, int> licensedQuantities = new Dictionary<Quantifiable, int>();
-        }
 
         private class ImportedCertificateInfo
         {

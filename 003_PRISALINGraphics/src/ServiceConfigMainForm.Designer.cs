@@ -110,10 +110,10 @@ namespace PRISALIN.Graphics
             devPlatformsOrdered.Add(DevPlatform.zesProDevApiOnly);
             devPlatformsOrdered.Add(DevPlatform.zesProDormakaba90App);
             devPlatformsOrdered.Add(DevPlatform.ebioUsOnly);
-            devPlatformsOrdered.Add(DevPlatform.psiaPlai);
-            devPlatformsOrdered.Add(DevPlatform.allegionEngage);
+            devPlatformsOrdered.Add(DevPlatform.PSIA);
+            devPlatformsOrdered.Add(DevPlatform.ALLEGION_ENGAGE);
             devPlatformsOrdered.Add(DevPlatform.saltoShip);
-            devPlatformsOrdered.Add(DevPlatform.assaDsr);
+            devPlatformsOrdered.Add(DevPlatform.ASSA_DSR);
 
             booleanQuantifablesOrdered = new List<Quantifiable> {
                 Quantifiable.pmsIntegration,

@@ -13,8 +13,6 @@ using System.Windows.Forms;
 using System.Xml;
 using Kajabity.Tools.Java;
 using log4net;
-using Org.Mentalis.Security.Ssl;
-using Org.Mentalis.Security.Ssl.Shared;
 using PRISALIN.Utilities;
 using PRISALIN.Z9Api;
 
@@ -354,11 +352,11 @@ namespace PRISALIN.Graphics {
 		/// index: Controllers, Assa DSR, Engage, PSIA, Lockers, LDAP.
 		/// </summary>
 		private void UpdateTabsBasedOnLicense() {
-			bool licensedForLdap = licenseContent.licensedBooleanQuantifiables.Contains( Quantifiable.ldap );
-			bool licensedForLockers = licenseContent.licensedBooleanQuantifiables.Contains( Quantifiable.lockers );
-			bool licensedForPsiaPlai = licenseContent.licensedDevPlatforms.Contains( DevPlatform.psiaplai );
-			bool licensedForAllegionEngage = licenseContent.licensedDevPlatforms.Contains( DevPlatform.allegionengage );
-			bool licensedForAssaAbloyDsr = licenseContent.licensedDevPlatforms.Contains( DevPlatform.assaabloydsr );
+			bool licensedForLdap = licenseContent.licensedBooleanQuantifiables.Contains( Quantifiable.LDAP );
+			bool licensedForLockers = licenseContent.licensedBooleanQuantifiables.Contains( Quantifiable.STORAGE_LOCKER );
+			bool licensedForPsiaPlai = licenseContent.licensedDevPlatforms.Contains( DevPlatform.PSIA );
+			bool licensedForAllegionEngage = licenseContent.licensedDevPlatforms.Contains( DevPlatform.ALLEGION_ENGAGE );
+			bool licensedForAssaAbloyDsr = licenseContent.licensedDevPlatforms.Contains( DevPlatform.ASSA_DSR );
 			// Any one of these six platforms is enough to show the Controllers tab.
 			bool licensedForControllers = licenseContent.licensedDevPlatforms.Contains( DevPlatform.impro1ds ) 
 				                              || licenseContent.licensedDevPlatforms.Contains( DevPlatform.sp421 )

@@ -961,5 +961,257 @@ namespace PRISALIN.Resources {
                 return ResourceManager.GetString("CommonPolicies_COMMAND_CRED_DOOR_MODE_RESET_name", resourceCulture);
             }
         }
+        
+        public static string Quantifiable_basic {
+            get {
+                return ResourceManager.GetString("Quantifiable_basic", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_pmsIntegration {
+            get {
+                return ResourceManager.GetString("Quantifiable_pmsIntegration", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_spaceManagement {
+            get {
+                return ResourceManager.GetString("Quantifiable_spaceManagement", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_aca2p {
+            get {
+                return ResourceManager.GetString("Quantifiable_aca2p", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_questAndAccess {
+            get {
+                return ResourceManager.GetString("Quantifiable_questAndAccess", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_questAndAccessHotel {
+            get {
+                return ResourceManager.GetString("Quantifiable_questAndAccessHotel", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_guestAndAccess {
+            get {
+                return ResourceManager.GetString("Quantifiable_guestAndAccess", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_tru2p {
+            get {
+                return ResourceManager.GetString("Quantifiable_tru2p", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_puk {
+            get {
+                return ResourceManager.GetString("Quantifiable_puk", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_lockerHasAssignmentOption {
+            get {
+                return ResourceManager.GetString("Quantifiable_lockerHasAssignmentOption", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_lockerAllowsGlobalAssignment {
+            get {
+                return ResourceManager.GetString("Quantifiable_lockerAllowsGlobalAssignment", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_lockerLcDoubleFaultReversal {
+            get {
+                return ResourceManager.GetString("Quantifiable_lockerLcDoubleFaultReversal", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_lockerLcGlobalFaultForDoubleFault {
+            get {
+                return ResourceManager.GetString("Quantifiable_lockerLcGlobalFaultForDoubleFault", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_lockerLcLimitedApiUsage {
+            get {
+                return ResourceManager.GetString("Quantifiable_lockerLcLimitedApiUsage", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_lockerAllowsDynamicIndexing {
+            get {
+                return ResourceManager.GetString("Quantifiable_lockerAllowsDynamicIndexing", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_pages {
+            get {
+                return ResourceManager.GetString("Quantifiable_pages", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_lockerReceivesMobileAccessHint {
+            get {
+                return ResourceManager.GetString("Quantifiable_lockerReceivesMobileAccessHint", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_lockerAllowsTmmb {
+            get {
+                return ResourceManager.GetString("Quantifiable_lockerAllowsTmmb", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_lockerSpms {
+            get {
+                return ResourceManager.GetString("Quantifiable_lockerSpms", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_lockerSpmGroups {
+            get {
+                return ResourceManager.GetString("Quantifiable_lockerSpmGroups", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_pnNodes {
+            get {
+                return ResourceManager.GetString("Quantifiable_pnNodes", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_guestAccess {
+            get {
+                return ResourceManager.GetString("Quantifiable_guestAccess", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_accessPointerMasterKeys {
+            get {
+                return ResourceManager.GetString("Quantifiable_accessPointerMasterKeys", resourceCulture);
+            }
+        }
+        
+        public static string Quantifiable_lockerPos {
+            get {
+                return ResourceManager.GetString("Quantifiable_lockerPos", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_all {
+            get {
+                return ResourceManager.GetString("DevPlatform_all", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_api {
+            get {
+                return ResourceManager.GetString("DevPlatform_api", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_apiLockerStatusOnly {
+            get {
+                return ResourceManager.GetString("DevPlatform_apiLockerStatusOnly", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_apiPublicOnly {
+            get {
+                return ResourceManager.GetString("DevPlatform_apiPublicOnly", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_apiPublicOnlyLockerStatusOnly {
+            get {
+                return ResourceManager.GetString("DevPlatform_apiPublicOnlyLockerStatusOnly", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_apiPublicOnlyZesProOnly {
+            get {
+                return ResourceManager.GetString("DevPlatform_apiPublicOnlyZesProOnly", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_zesPro {
+            get {
+                return ResourceManager.GetString("DevPlatform_zesPro", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_zesProNoPublicProviders {
+            get {
+                return ResourceManager.GetString("DevPlatform_zesProNoPublicProviders", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_zesProDevApiOnly {
+            get {
+                return ResourceManager.GetString("DevPlatform_zesProDevApiOnly", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_zesProDormakaba90App {
+            get {
+                return ResourceManager.GetString("DevPlatform_zesProDormakaba90App", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_ebioUsOnly {
+            get {
+                return ResourceManager.GetString("DevPlatform_ebioUsOnly", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_saltoShip {
+            get {
+                return ResourceManager.GetString("DevPlatform_saltoShip", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_impro1ds {
+            get {
+                return ResourceManager.GetString("DevPlatform_impro1ds", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_sp421 {
+            get {
+                return ResourceManager.GetString("DevPlatform_sp421", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_sp220 {
+            get {
+                return ResourceManager.GetString("DevPlatform_sp220", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_buspasdr {
+            get {
+                return ResourceManager.GetString("DevPlatform_buspasdr", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_publicwifi {
+            get {
+                return ResourceManager.GetString("DevPlatform_publicwifi", resourceCulture);
+            }
+        }
+        
+        public static string DevPlatform_epic {
+            get {
+                return ResourceManager.GetString("DevPlatform_epic", resourceCulture);
+            }
+        }
     }
 }

@@ -233,6 +233,54 @@ namespace PRISALIN.Z9Api {
         DOOR_GROUP,
 
         DOOR_ZK_OMNI,
+
+        basic,
+
+        pmsIntegration,
+
+        spaceManagement,
+
+        aca2p,
+
+        questAndAccess,
+
+        questAndAccessHotel,
+
+        guestAndAccess,
+
+        tru2p,
+
+        puk,
+
+        lockerHasAssignmentOption,
+
+        lockerAllowsGlobalAssignment,
+
+        lockerLcDoubleFaultReversal,
+
+        lockerLcGlobalFaultForDoubleFault,
+
+        lockerLcLimitedApiUsage,
+
+        lockerAllowsDynamicIndexing,
+
+        pages,
+
+        lockerReceivesMobileAccessHint,
+
+        lockerAllowsTmmb,
+
+        lockerSpms,
+
+        lockerSpmGroups,
+
+        pnNodes,
+
+        guestAccess,
+
+        accessPointerMasterKeys,
+
+        lockerPos,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
@@ -355,5 +403,41 @@ namespace PRISALIN.Z9Api {
         SUPREMA,
 
         VIDEO_IPRO,
+
+        all,
+
+        api,
+
+        apiLockerStatusOnly,
+
+        apiPublicOnly,
+
+        apiPublicOnlyLockerStatusOnly,
+
+        apiPublicOnlyZesProOnly,
+
+        zesPro,
+
+        zesProNoPublicProviders,
+
+        zesProDevApiOnly,
+
+        zesProDormakaba90App,
+
+        ebioUsOnly,
+
+        saltoShip,
+
+        impro1ds,
+
+        sp421,
+
+        sp220,
+
+        buspasdr,
+
+        publicwifi,
+
+        epic,
     }
 }
