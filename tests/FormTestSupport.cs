@@ -6,6 +6,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using PRISALIN.Graphics;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace PRISALIN.Tests
 {
     /// <summary>The configuration tool's form on the stand-in distribution that build.sh lays out.</summary>
@@ -13,16 +15,41 @@ namespace PRISALIN.Tests
     {
         public static readonly string Distribution = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "build", "Z9"));
 
-        public static ServiceConfigMainForm NewForm(RegistryConstants constants, string distribution = null)
+        /// <summary>A fresh copy of the stand-in distribution, its JRE beside it.</summary>
+        public static string NewDistribution()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "prisalin-" + Guid.NewGuid().ToString("N"));
+            string distribution = Path.Combine(root, "Z9");
+            foreach (string folder in new[] { "lib", "config", "log", "keys", "backup", "license" }) {
+                Directory.CreateDirectory(Path.Combine(distribution, folder));
+            }
+            File.Copy(Path.Combine(Distribution, "lib", "z9-standin.jar"), Path.Combine(distribution, "lib", "z9-standin.jar"));
+            File.Copy(Path.Combine(Distribution, "config", "z9.daemon.cfg.xml"), Path.Combine(distribution, "config", "z9.daemon.cfg.xml"));
+            GraphicsPartsTests.Run("ln", "-s \"" + Path.Combine(Distribution, "..", "JRE") + "\" \"" + Path.Combine(root, "JRE") + "\"");
+            return distribution;
+        }
+
+        public static ServiceConfigMainForm NewForm(TestRegistryConstants constants, string distribution = null)
         {
             distribution = distribution ?? Distribution;
-            return new ServiceConfigMainForm("Test", null, "PRISALIN.Service", constants, distribution, Path.Combine(distribution, "backup"),
+            return new ServiceConfigMainForm("Test", null, constants.ServiceName, constants, distribution, Path.Combine(distribution, "backup"),
                 "Test Web App", "test.url", "Test", "(c)", true, true, true, true, true, true, true);
         }
 
         public static T Field<T>(object form, string name)
         {
             return (T)typeof(ServiceConfigMainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>Handles the form's events until the condition holds, 20 s at most.</summary>
+        public static bool WaitFor(Func<bool> condition)
+        {
+            DateTime end = DateTime.UtcNow.AddSeconds(20);
+            while (!condition() && DateTime.UtcNow < end) {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            return condition();
         }
 
         public static void Call(object form, string handler)

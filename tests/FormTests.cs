@@ -37,7 +37,7 @@ namespace PRISALIN.Tests
                 Assert.Equal(new[] { "Database updates must be saved before exiting. Save changes now?" }, asked);
                 Assert.False(form.IsDisposed);
                 Assert.True(form.Visible);
-                form.Dispose();
+                form.Hide();
             }
         }
     }

@@ -4,16 +4,29 @@ using PRISALIN;
 
 namespace PRISALIN.Tests
 {
-    /// <summary>Settings under a throw-away root, so no test touches the real ones.</summary>
+    /// <summary>Settings and service key under throw-away names, so no test touches the real ones.</summary>
     public class TestRegistryConstants : RegistryConstants, IDisposable
     {
-        private readonly string rootKey = "SOFTWARE\\PRISALIN-Tests\\" + Guid.NewGuid().ToString("N");
+        private readonly string id = Guid.NewGuid().ToString("N");
 
-        public override string ROOT_KEY => rootKey;
+        public string ServiceName { get; }
+
+        /// <param name="serviceName">the registered service to use; a throw-away name when null</param>
+        public TestRegistryConstants(string serviceName = null)
+        {
+            ServiceName = serviceName ?? "PRISALIN.Test." + id;
+        }
+
+        public override string ROOT_KEY => "SOFTWARE\\PRISALIN-Tests\\" + id;
+
+        public override string ROOT_SERVICE => "SYSTEM\\CurrentControlSet\\Services\\" + ServiceName;
 
         public void Dispose()
         {
-            Registry.LocalMachine.DeleteSubKeyTree(rootKey, false);
+            Registry.LocalMachine.DeleteSubKeyTree(ROOT_KEY, false);
+            if (ServiceName.StartsWith("PRISALIN.Test.")) {
+                Registry.LocalMachine.DeleteSubKeyTree(ROOT_SERVICE, false);
+            }
         }
     }
 }
