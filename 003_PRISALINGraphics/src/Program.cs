@@ -17,6 +17,8 @@ namespace PRISALIN.Graphics
         static void Main(string[] args)
         {
             string z9DistributionDirectory = Path.GetFullPath(args.Length > 0 ? args[0] : ".");
+            // The form finds keytool and new keystores relative to the distribution.
+            Directory.SetCurrentDirectory(z9DistributionDirectory);
             var layout = new PatternLayout("%date [%thread] %-5level %logger - %message%newline");
             var file = new RollingFileAppender {
                 File = Path.Combine(z9DistributionDirectory, "log", "PRISALINGraphics.log"),
