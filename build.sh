@@ -14,4 +14,4 @@ cp stubs/z9/config/z9.daemon.cfg.xml build/Z9/config/
 rm -rf build/classes
 javac -d build/classes $(find stubs/z9/src -name '*.java')
 jar cf build/Z9/lib/z9-standin.jar -C build/classes .
-xvfb-run -a dotnet test PRISALIN.slnx --no-build
+xvfb-run -a dotnet test PRISALIN.slnx --no-build --blame-hang-timeout 5m

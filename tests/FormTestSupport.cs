@@ -10,6 +10,17 @@ using PRISALIN.Graphics;
 
 namespace PRISALIN.Tests
 {
+    /// <summary>The texts to type into the fields of one of the tool's own dialogs.</summary>
+    public sealed class Fields
+    {
+        public readonly string[] Texts;
+
+        public Fields(params string[] texts)
+        {
+            Texts = texts;
+        }
+    }
+
     /// <summary>The configuration tool's form on the stand-in distribution that build.sh lays out.</summary>
     public static class FormTestSupport
     {
@@ -58,20 +69,46 @@ namespace PRISALIN.Tests
         }
 
         /// <summary>
-        /// Runs the action; each message box it opens is answered from answers in turn, and the
-        /// texts of the boxes are returned.
+        /// Runs the action and answers, in turn, each dialog it opens as a person would: a message
+        /// box with the given DialogResult, a file dialog with the given path, one of the tool's
+        /// own dialogs with the given field texts (then OK). Returns the texts of the message boxes.
         /// </summary>
-        public static List<string> AnswerMessageBoxes(Action action, params DialogResult[] answers)
+        public static List<string> Answer(Action action, params object[] answers)
         {
             var texts = new List<string>();
+            int answered = 0;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) => {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box == null) {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null || dialog.Tag as string == "answered") {
                     return;
                 }
-                texts.Add(box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box) as string);
-                box.DialogResult = answers.Length >= texts.Count ? answers[texts.Count - 1] : DialogResult.OK;
+                if (!(dialog is FieldsDialog)) { // a dialog of the tool's own stays open after a refused OK
+                    dialog.Tag = "answered";
+                    EventHandler hidden = null;
+                    hidden = (s, args) => { // a file dialog's form is shown again next time
+                        dialog.Tag = null;
+                        dialog.VisibleChanged -= hidden;
+                    };
+                    dialog.VisibleChanged += hidden;
+                }
+                object answer = answered < answers.Length ? answers[answered] : DialogResult.OK;
+                answered++;
+                if (dialog.GetType().Name == "MessageBoxForm") {
+                    texts.Add(dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog) as string);
+                    dialog.DialogResult = (DialogResult)answer;
+                } else if (dialog is FieldsDialog) {
+                    var boxes = dialog.Controls.OfType<TextBox>().ToList();
+                    for (int i = 0; i < boxes.Count; i++) {
+                        boxes[i].Text = ((Fields)answer).Texts[i];
+                    }
+                    dialog.BeginInvoke((Action)(() => ((Button)dialog.AcceptButton).PerformClick()));
+                } else {
+                    var controls = AllControls(dialog).ToList();
+                    controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = (string)answer;
+                    Button accept = controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save" || b.Text == "&Open" || b.Text == "&Save");
+                    dialog.BeginInvoke((Action)(() => accept.PerformClick()));
+                }
             };
             timer.Start();
             try {
@@ -81,6 +118,16 @@ namespace PRISALIN.Tests
                 timer.Dispose();
             }
             return texts;
+        }
+
+        private static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control child in parent.Controls) {
+                yield return child;
+                foreach (Control grandChild in AllControls(child)) {
+                    yield return grandChild;
+                }
+            }
         }
     }
 }

@@ -33,7 +33,7 @@ namespace PRISALIN.Tests
                 Field<TextBox>(form, "textBoxDbName").Text = "other";
                 Assert.True(Field<Button>(form, "buttonSave").Enabled);
 
-                var asked = AnswerMessageBoxes(form.Close, DialogResult.No);
+                var asked = Answer(form.Close, DialogResult.No);
                 Assert.Equal(new[] { "Database updates must be saved before exiting. Save changes now?" }, asked);
                 Assert.False(form.IsDisposed);
                 Assert.True(form.Visible);

@@ -103,7 +103,7 @@ namespace PRISALIN.Tests
                 Field<TextBox>(form, "textBoxDbName").Text = "z9other";
                 Field<TextBox>(form, "textBoxWebServerPort").Text = "8443";
                 Field<TextBox>(form, "textBoxApiSessionExpirationInterval").Text = "30";
-                var asked = AnswerMessageBoxes(() => Call(form, "buttonSave_Click"), DialogResult.Yes);
+                var asked = Answer(() => Call(form, "buttonSave_Click"), DialogResult.Yes);
                 Assert.Equal(new[] { "Some changes require a restart of the server to take affect. The server must be manually restarted." }, asked);
                 var registry = new RegistryUtil(constants.ROOT_KEY, true);
                 Assert.Equal("z9other", registry.Read(constants.DATABASE, constants.DB_NAME, ""));
@@ -129,10 +129,10 @@ namespace PRISALIN.Tests
                 Assert.True(WaitFor(() => Field<Label>(form, "labelServiceStatusValue").Text == "Unregistered"));
 
                 Field<TextBox>(form, "textBoxDbName").Text = " z9";
-                Assert.Equal(new[] { "Database name cannot have leading or trailing spaces" }, AnswerMessageBoxes(() => Call(form, "buttonSave_Click")));
+                Assert.Equal(new[] { "Database name cannot have leading or trailing spaces" }, Answer(() => Call(form, "buttonSave_Click")));
                 Field<TextBox>(form, "textBoxDbName").Text = "z9";
                 Field<TextBox>(form, "textBoxApiSessionExpirationInterval").Text = "61";
-                Assert.Equal(new[] { "Failed to auto-logout. Check logs." }, AnswerMessageBoxes(() => Call(form, "buttonSave_Click")));
+                Assert.Equal(new[] { "Failed to auto-logout. Check logs." }, Answer(() => Call(form, "buttonSave_Click")));
                 Assert.Equal("", new RegistryUtil(constants.ROOT_KEY, true).Read(constants.DATABASE, constants.DB_NAME, ""));
                 form.Hide();
             }

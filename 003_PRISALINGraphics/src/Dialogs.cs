@@ -52,12 +52,16 @@ namespace PRISALIN.Graphics
         public CertificatePasswordForm() : base("Certificate Password")
         {
             textBoxPassword = AddField("Password:", true);
-            buttonOk.Click += (sender, e) => {
-                if (textBoxPassword.Text.Length < ServiceConfigMainForm.MIN_CERTIFICATE_PASSWORD_LEN) {
-                    MessageBox.Show(this, Strings.ImportCertificate_Error_PasswordTooShort_DialogMessage, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    DialogResult = DialogResult.None;
-                }
-            };
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (DialogResult == DialogResult.OK && textBoxPassword.Text.Length < ServiceConfigMainForm.MIN_CERTIFICATE_PASSWORD_LEN)
+            {
+                MessageBox.Show(this, Strings.ImportCertificate_Error_PasswordTooShort_DialogMessage, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                e.Cancel = true;
+            }
+            base.OnFormClosing(e);
         }
 
         public string GetPassword()

@@ -689,7 +689,7 @@ namespace PRISALIN.Graphics {
                 string certificatePath = openFileDialogLdapCertificate.FileName;
                 // don't overwrite existing files, since we need to validate that
                 // the import will succeed before making any changes
-                string relativeFilename = "keys\\import" + CurrentTimeMillis() + ".jks";
+                string relativeFilename = Path.Combine("keys", "import" + CurrentTimeMillis() + ".jks");
                 string keystoreFilename = relativeFilename;
                 Logger.Info("Importing Certificate: " + certificatePath + " to " + keystoreFilename);
 
@@ -700,11 +700,11 @@ namespace PRISALIN.Graphics {
                 }
 
                 Process keytoolProcess = new Process();
-                keytoolProcess.StartInfo.FileName = $"..\\JRE\\bin\\keytool.exe";
+                keytoolProcess.StartInfo.FileName = Path.Combine(z9DistributionDirectory, $"..{Path.DirectorySeparatorChar}JRE{Path.DirectorySeparatorChar}bin{Path.DirectorySeparatorChar}keytool.exe");
                 string keytoolKeystorePassword = registryConstants.DEFAULT_KEYSTORE_PASSWORD_SECURE;
                 // -noprompt stops keytool from waiting for a trust confirmation, since no console
                 // is attached to answer it.
-                keytoolProcess.StartInfo.Arguments = "-importcert -noprompt -trustcacerts -alias ldapserver -file \"" + certificatePath + "\"" + " -keystore \"" + z9DistributionDirectory + "\\" + keystoreFilename + "\"" + " -storepass " + keytoolKeystorePassword + " -storetype JKS";
+                keytoolProcess.StartInfo.Arguments = "-importcert -noprompt -trustcacerts -alias ldapserver -file \"" + certificatePath + "\"" + " -keystore \"" + Path.Combine(z9DistributionDirectory, keystoreFilename) + "\"" + " -storepass " + keytoolKeystorePassword + " -storetype JKS";
                 keytoolProcess.StartInfo.CreateNoWindow = true;
                 // Redirecting output and CreateNoWindow both require UseShellExecute to be false.
                 keytoolProcess.StartInfo.UseShellExecute = false; // for CreateNoWindow
