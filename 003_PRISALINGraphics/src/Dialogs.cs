@@ -71,17 +71,27 @@ namespace PRISALIN.Graphics
     }
 
     /// <summary>
-    /// Asks for the credentials to test the LDAP settings with.
+    /// Asks for a username and a password.
     /// </summary>
-    public class LdapTestForm : FieldsDialog
+    public class CredentialsDialog : FieldsDialog
     {
-        private readonly TextBox textBoxUsername;
-        private readonly TextBox textBoxPassword;
+        protected readonly TextBox textBoxUsername;
+        protected readonly TextBox textBoxPassword;
 
-        public LdapTestForm() : base("Test LDAP")
+        protected CredentialsDialog(string title, string passwordLabel) : base(title)
         {
             textBoxUsername = AddField("Username:", false);
-            textBoxPassword = AddField("Password:", true);
+            textBoxPassword = AddField(passwordLabel, true);
+        }
+    }
+
+    /// <summary>
+    /// Asks for the credentials to test the LDAP settings with.
+    /// </summary>
+    public class LdapTestForm : CredentialsDialog
+    {
+        public LdapTestForm() : base("Test LDAP", "Password:")
+        {
         }
 
         public string getUsername()
@@ -98,15 +108,10 @@ namespace PRISALIN.Graphics
     /// <summary>
     /// Asks for the admin username and its new password.
     /// </summary>
-    public class ChangeAdminPasswordForm : FieldsDialog
+    public class ChangeAdminPasswordForm : CredentialsDialog
     {
-        private readonly TextBox textBoxUsername;
-        private readonly TextBox textBoxPassword;
-
-        public ChangeAdminPasswordForm() : base("Change Admin Password")
+        public ChangeAdminPasswordForm() : base("Change Admin Password", "New password:")
         {
-            textBoxUsername = AddField("Username:", false);
-            textBoxPassword = AddField("New password:", true);
         }
 
         public void SetUsername(string username)

@@ -1,7 +1,6 @@
 using System;
 using System.Security.Cryptography;
 using System.Text;
-using log4net;
 using Microsoft.Win32;
 
 namespace PRISALIN.Utilities {
@@ -10,8 +9,6 @@ namespace PRISALIN.Utilities {
 	/// the caller's default.
 	/// </summary>
 	public class RegistryUtil {
-		private static readonly ILog Logger = LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
-
 		private readonly string rootKey;
 		private readonly RegistryKey hive;
 
@@ -51,12 +48,7 @@ namespace PRISALIN.Utilities {
 
 		public int ReadInteger(string section, string name, int defaultValue) {
 			object value = ReadValue(Path(section), name);
-			try {
-				return value != null ? Convert.ToInt32(value) : defaultValue;
-			} catch (FormatException) {
-				Logger.Warn("Not a number: " + Path(section) + "\\" + name);
-				return defaultValue;
-			}
+			return value != null ? Convert.ToInt32(value) : defaultValue;
 		}
 
 		public bool ReadBoolean(string section, string name, bool defaultValue) {
