@@ -112,6 +112,8 @@ namespace PRISALIN.Tests
             string xml = Create(p);
             Assert.Contains("jdbc:jtds:sqlserver://db:1500/z9</property>", xml);
             Assert.Contains("<property name=\"connection.password\">pw</property>", xml);
+            p.password = "p&w<";
+            Assert.Contains("<property name=\"connection.password\">p&amp;w&lt;</property>", Create(p));
 
             p.instance = "SQLEXPRESS";
             Assert.Contains("jdbc:jtds:sqlserver://db/z9;instance=SQLEXPRESS<", Create(p));

@@ -535,7 +535,7 @@ namespace PRISALIN {
 			}
 
 			// This replaces any existing file at the path. The XML is assembled by concatenation,
-			// so the URL, username and password appear exactly as given.
+			// with the URL, username and password XML-escaped as element text.
 			using (var sw = new StreamWriter(fullPath)) {
 				var config = ""
 					+ "<?xml version='1.0' encoding='UTF-8'?>\r\n"
@@ -544,9 +544,9 @@ namespace PRISALIN {
 					+ "          \"http://www.hibernate.org/dtd/hibernate-configuration-3.0.dtd\">\r\n"
 					+ "<hibernate-configuration>\r\n"
 					+ "\t<session-factory>\r\n"
-					+ "\t\t<property name=\"connection.url\">" + url + "</property>\r\n"
-					+ "\t\t<property name=\"connection.username\">" + username + "</property>\r\n"
-					+ "\t\t<property name=\"connection.password\">" + password + "</property>\r\n"
+					+ "\t\t<property name=\"connection.url\">" + System.Security.SecurityElement.Escape(url) + "</property>\r\n"
+					+ "\t\t<property name=\"connection.username\">" + System.Security.SecurityElement.Escape(username) + "</property>\r\n"
+					+ "\t\t<property name=\"connection.password\">" + System.Security.SecurityElement.Escape(password) + "</property>\r\n"
 					+ "\t\t<property name=\"connection.driver_class\">net.sourceforge.jtds.jdbc.Driver</property>\r\n"
 					+ "\t\t<property name=\"dialect\">z9.db.hibernate.dialect.UnicodeSQLServerDialect</property>\r\n"
 					+ "\t\t<property name=\"transaction.factory_class\">org.hibernate.transaction.JDBCTransactionFactory</property>\r\n"
