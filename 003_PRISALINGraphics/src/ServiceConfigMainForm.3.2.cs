@@ -31,14 +31,16 @@ namespace PRISALIN.Graphics {
       }
 
       // valid session expirations
-      if (textBoxApiSessionExpirationInterval.Text.Length == 0 || !(0 <= Convert.ToInt32(textBoxApiSessionExpirationInterval.Text)) || !(Convert.ToInt32(textBoxApiSessionExpirationInterval.Text) <= MaxSessionExpirationIntervalMinutes)) {
+      int apiSessionExpirationMinutes;
+      if (textBoxApiSessionExpirationInterval.Text.Length == 0 || !int.TryParse(textBoxApiSessionExpirationInterval.Text, out apiSessionExpirationMinutes) || !(0 <= apiSessionExpirationMinutes) || !(apiSessionExpirationMinutes <= MaxSessionExpirationIntervalMinutes)) {
         ShowErrorMessage(
           Strings.AutoLogout_Error_DialogMessage,
           Strings.AutoLogout_Error_DialogTitle);
         return;
       }
 
-      if (textBoxHardApiSessionExpirationInterval.Text.Length == 0 || !(0 <= Convert.ToInt32(textBoxHardApiSessionExpirationInterval.Text)) || !(Convert.ToInt32(textBoxHardApiSessionExpirationInterval.Text) <= MaxHardSessionExpirationIntervalMinutes)) {
+      int hardApiSessionExpirationMinutes;
+      if (textBoxHardApiSessionExpirationInterval.Text.Length == 0 || !int.TryParse(textBoxHardApiSessionExpirationInterval.Text, out hardApiSessionExpirationMinutes) || !(0 <= hardApiSessionExpirationMinutes) || !(hardApiSessionExpirationMinutes <= MaxHardSessionExpirationIntervalMinutes)) {
         ShowErrorMessage(
           Strings.HardAutoLogout_Error_DialogMessage,
           Strings.HardAutoLogout_Error_DialogTitle);
