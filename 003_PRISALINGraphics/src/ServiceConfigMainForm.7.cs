@@ -421,11 +421,11 @@ namespace PRISALIN.Graphics
 			}
 			if (!showAllegionEngagePage)
 			{
-				this.tabControl.TabPages.RemoveByKey("tabAllegionEngage");
+				this.tabControl.TabPages.RemoveByKey("tabPageAllegionEngage");
 			}
 			if (!showAssaDsrPage)
 			{
-				this.tabControl.TabPages.RemoveByKey("tabAssaDsr");
+				this.tabControl.TabPages.RemoveByKey("tabPageAssaDsr");
 			}
 			this.labelAboutProductName.Text = aboutProductName;
 			this.labelAboutProductCopyright.Text = aboutProductCopyright;
