@@ -180,7 +180,7 @@ namespace PRISALIN.Graphics
 
         private void ServiceStatusThreadRun()
         {
-            while (true)
+            while (!IsDisposed)
             {
                 string statusStr;
                 bool enableStart = false;
@@ -242,12 +242,23 @@ namespace PRISALIN.Graphics
                     statusStr = Strings.ServiceStatus_Unknown;
                 }
 
-                this.Invoke(new MethodInvoker(() =>
+                try
                 {
-                    labelServiceStatusValue.Text = statusStr;
-                    buttonStartService.Enabled = enableStart;
-                    buttonStopService.Enabled = enableStop;
-                }));
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        labelServiceStatusValue.Text = statusStr;
+                        buttonStartService.Enabled = enableStart;
+                        buttonStopService.Enabled = enableStop;
+                    }));
+                }
+                catch (ObjectDisposedException)
+                {
+                    return;
+                }
+                catch (InvalidOperationException)
+                {
+                    return;
+                }
 
                 Thread.Sleep(1000);
             }
