@@ -133,6 +133,8 @@ namespace PRISALIN.Tests
                 Field<TextBox>(form, "textBoxDbName").Text = "z9";
                 Field<TextBox>(form, "textBoxApiSessionExpirationInterval").Text = "61";
                 Assert.Equal(new[] { "Failed to auto-logout. Check logs." }, Answer(() => Call(form, "buttonSave_Click")));
+                Field<TextBox>(form, "textBoxApiSessionExpirationInterval").Text = "1a";
+                Assert.Equal(new[] { "Failed to auto-logout. Check logs." }, Answer(() => Call(form, "buttonSave_Click")));
                 Assert.Equal("", new RegistryUtil(constants.ROOT_KEY, true).Read(constants.DATABASE, constants.DB_NAME, ""));
                 form.Hide();
             }

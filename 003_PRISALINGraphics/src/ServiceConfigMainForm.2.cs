@@ -35,17 +35,21 @@ namespace PRISALIN.Graphics {
             }
 
             // Validate API Session Expiration
+            int apiSessionExpirationMinutes;
             if (textBoxApiSessionExpirationInterval.Text.Length == 0 ||
-                System.Convert.ToInt32(textBoxApiSessionExpirationInterval.Text) < 0 ||
-                System.Convert.ToInt32(textBoxApiSessionExpirationInterval.Text) > MaxSessionExpirationIntervalMinutes) {
+                !int.TryParse(textBoxApiSessionExpirationInterval.Text, out apiSessionExpirationMinutes) ||
+                apiSessionExpirationMinutes < 0 ||
+                apiSessionExpirationMinutes > MaxSessionExpirationIntervalMinutes) {
                 ShowErrorMessage(Strings.AutoLogout_Error_DialogMessage, Strings.AutoLogout_Error_DialogTitle);
                 return;
             }
 
             // Validate Hard API Session Expiration
+            int hardApiSessionExpirationMinutes;
             if (textBoxHardApiSessionExpirationInterval.Text.Length == 0 ||
-                System.Convert.ToInt32(textBoxHardApiSessionExpirationInterval.Text) < 0 ||
-                System.Convert.ToInt32(textBoxHardApiSessionExpirationInterval.Text) > MaxHardSessionExpirationIntervalMinutes) {
+                !int.TryParse(textBoxHardApiSessionExpirationInterval.Text, out hardApiSessionExpirationMinutes) ||
+                hardApiSessionExpirationMinutes < 0 ||
+                hardApiSessionExpirationMinutes > MaxHardSessionExpirationIntervalMinutes) {
                 ShowErrorMessage(Strings.HardAutoLogout_Error_DialogMessage, Strings.HardAutoLogout_Error_DialogTitle);
                 return;
             }
