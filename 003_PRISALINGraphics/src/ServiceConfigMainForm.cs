@@ -325,10 +325,10 @@ namespace PRISALIN.Graphics {
 				tabControl.TabPages.RemoveByKey( "tabControllers" );
 			}
 			if (!showAllegionEngagePage) {
-				tabControl.TabPages.RemoveByKey( "tabAllegionEngage" );
+				tabControl.TabPages.RemoveByKey( "tabPageAllegionEngage" );
 			}
 			if (!showAssaDsrPage) {
-				tabControl.TabPages.RemoveByKey( "tabAssaDsr" );
+				tabControl.TabPages.RemoveByKey( "tabPageAssaDsr" );
 			}
 
 			this.labelAboutProductName.Text = aboutProductName;
