@@ -214,9 +214,8 @@ namespace PRISALIN.Graphics
        
         private void ServiceStatusThreadRun()
         {
-            // Polls once a second for as long as the thread lives; the loop has no exit condition,
-            // so the thread must not keep the process alive on its own when the form closes.
-            while (true)
+            // Polls once a second until the form is disposed.
+            while (!IsDisposed)
             {
                 string statusStr;
                 // Start and Stop stay disabled unless the status is exactly Stopped or Running, so
@@ -275,14 +274,25 @@ namespace PRISALIN.Graphics
                 }
                 
                 // Invoke blocks this worker until the UI thread has applied the status, so the
-                // label and both buttons always change together; calling it after the form handle
-                // is gone throws and ends the loop.
-                this.Invoke((MethodInvoker) delegate
+                // label and both buttons always change together; once the form handle is gone the
+                // loop ends.
+                try
                 {
-                    labelServiceStatusValue.Text = statusStr;
-                    buttonStartService.Enabled = enableStart;
-                    buttonStopService.Enabled = enableStop;
-                });
+                    this.Invoke((MethodInvoker) delegate
+                    {
+                        labelServiceStatusValue.Text = statusStr;
+                        buttonStartService.Enabled = enableStart;
+                        buttonStopService.Enabled = enableStop;
+                    });
+                }
+                catch (ObjectDisposedException)
+                {
+                    return;
+                }
+                catch (InvalidOperationException)
+                {
+                    return;
+                }
                 Thread.Sleep(1000);
             }
         }
