@@ -13,13 +13,13 @@ namespace PRISALIN.Graphics
 
         public static void Import(string z9DistributionDirectory, string fileName)
         {
-            string fileName2 = Path.GetFileName(fileName);
+            string fileNameWithoutPath = Path.GetFileName(fileName);
             // This is an ordinal, case-sensitive match. A file named "Product.License" is
             // treated as an additional license and goes to the license folder.
-            bool flag = fileName2.Equals("product.license");
-            Logger.Info((object)("isProductLicense: " + flag));
+            bool isProductLicense = fileNameWithoutPath.Equals("product.license");
+            Logger.Info("isProductLicense: " + isProductLicense);
             string file;
-            if (flag)
+            if (isProductLicense)
             {
                 file = z9DistributionDirectory + "\\config\\product.license";
             }
@@ -34,7 +34,7 @@ namespace PRISALIN.Graphics
                     file = licenseDir + "\\" + ServiceConfigMainForm.CurrentTimeMillis() + ".license";
                     if (!File.Exists(file))
                         break;
-                    Logger.Warn((object)("Already exists: " + file));
+                    Logger.Warn("Already exists: " + file);
                     System.Threading.Thread.Sleep(10);
                 }
             }
@@ -42,18 +42,18 @@ namespace PRISALIN.Graphics
             // only exits on a free name.
             if (File.Exists(file))
             {
-                string text2 = file + ".bak";
+                string backupFile = file + ".bak";
                 // File.Move throws if the destination exists, so the older backup is
                 // deleted first. Only one .bak generation is ever kept.
-                if (File.Exists(text2))
+                if (File.Exists(backupFile))
                 {
-                    Logger.Info((object)("Deleting existing backup file: " + text2));
-                    File.Delete(text2);
+                    Logger.Info("Deleting existing backup file: " + backupFile);
+                    File.Delete(backupFile);
                 }
-                Logger.Info((object)("Backing up " + file + " to " + text2));
-                File.Move(file, text2);
+                Logger.Info("Backing up " + file + " to " + backupFile);
+                File.Move(file, backupFile);
             }
-            Logger.Info((object)("Importing License: " + fileName + " to " + file));
+            Logger.Info("Importing License: " + fileName + " to " + file);
             // The target is free at this point because it was moved away or never existed,
             // so Copy without overwrite does not collide. If the copy fails after the
             // move, the previous license exists only as the .bak file.
