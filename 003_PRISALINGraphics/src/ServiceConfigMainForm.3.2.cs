@@ -269,8 +269,8 @@ namespace PRISALIN.Graphics {
           // The first combo entry is saved as -1 and every other entry as its own index, so index
           // 3 is saved as 3. With no selection the index is already -1, which gives the same
           // stored value.
-          int num = comboBoxEngageNumDataLayoutsToApplyWhenUnspecified.SelectedIndex == 0 ? -1 : comboBoxEngageNumDataLayoutsToApplyWhenUnspecified.SelectedIndex;
-          registryUtil.WriteInteger(registryConstants.ALLEGION_ENGAGE, registryConstants.ALLEGION_ENGAGE_NUM_DATA_LAYOUTS_TO_APPLY_WHEN_UNSPECIFIED, num);
+          int ndatalayouts = comboBoxEngageNumDataLayoutsToApplyWhenUnspecified.SelectedIndex == 0 ? -1 : comboBoxEngageNumDataLayoutsToApplyWhenUnspecified.SelectedIndex;
+          registryUtil.WriteInteger(registryConstants.ALLEGION_ENGAGE, registryConstants.ALLEGION_ENGAGE_NUM_DATA_LAYOUTS_TO_APPLY_WHEN_UNSPECIFIED, ndatalayouts);
 
           // logging
           registryUtil.WriteBoolean(registryConstants.ALLEGION_ENGAGE, registryConstants.ALLEGION_ENGAGE_LOG_RAW_JSON_TO_FILES, checkBoxEngageLogRawJsonToFiles.Checked);

@@ -82,15 +82,15 @@ namespace PRISALIN.Graphics
 
         private void buttonImportLicense_Click(object sender, EventArgs e)
         {
-            string text = PRISALIN.Graphics.Properties.Settings.Default.LastLicenseDirectory;
+            string previousLicenseDir = PRISALIN.Graphics.Properties.Settings.Default.LastLicenseDirectory;
             // A blank or missing remembered folder falls back to the user's Documents folder.
-            if (string.IsNullOrWhiteSpace(text))
+            if (string.IsNullOrWhiteSpace(previousLicenseDir))
             {
                 openFileDialogImportLicense.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             }
             else
             {
-                openFileDialogImportLicense.InitialDirectory = text;
+                openFileDialogImportLicense.InitialDirectory = previousLicenseDir;
             }
             if (openFileDialogImportLicense.ShowDialog() == DialogResult.OK)
             {
@@ -112,7 +112,7 @@ namespace PRISALIN.Graphics
                 }
                 catch (Exception ex)
                 {
-                    Logger.Error((object)"Error Importing License", ex);
+                    Logger.Error("Error Importing License", ex);
                     ShowErrorMessage(ex, Strings.ImportLicense_Error_DialogMessage);
                 }
                 finally
@@ -132,28 +132,28 @@ namespace PRISALIN.Graphics
                 {
                     throw new Exception("No systemFingerprint");
                 }
-                string text = PRISALIN.Graphics.Properties.Settings.Default.LastSystemFingerprintDirectory;
-                if (string.IsNullOrWhiteSpace(text))
+                string previousSystemFingerprintDirectory = PRISALIN.Graphics.Properties.Settings.Default.LastSystemFingerprintDirectory;
+                if (string.IsNullOrWhiteSpace(previousSystemFingerprintDirectory))
                 {
                     saveFileDialogSystemFingerprint.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
                 }
                 else
                 {
-                    saveFileDialogSystemFingerprint.InitialDirectory = text;
+                    saveFileDialogSystemFingerprint.InitialDirectory = previousSystemFingerprintDirectory;
                 }
                 if (saveFileDialogSystemFingerprint.ShowDialog() == DialogResult.OK)
                 {
                     PRISALIN.Graphics.Properties.Settings.Default.LastSystemFingerprintDirectory = Path.GetDirectoryName(saveFileDialogSystemFingerprint.FileName);
                     PRISALIN.Graphics.Properties.Settings.Default.Save();
                     string fileName = saveFileDialogSystemFingerprint.FileName;
-                    Logger.Info((object)("buttonSaveSystemFingerprint_Click: filename=" + fileName));
+                    Logger.Info("buttonSaveSystemFingerprint_Click: filename=" + fileName);
                     // WriteAllText replaces the content of an existing file at this path.
                     File.WriteAllText(fileName, licenseContent.systemFingerprint);
                 }
             }
             catch (Exception ex)
             {
-                Logger.Error((object)"Error Saving Fingerprint", ex);
+                Logger.Error("Error Saving Fingerprint", ex);
                 ShowErrorMessage(ex, Strings.SaveFingerprint_Error_DialogMessage);
             }
         }
@@ -221,9 +221,9 @@ namespace PRISALIN.Graphics
         {
             // Falls back to "admin" when no username is stored. The value is trimmed before being
             // shown in the dialog.
-            string text = registryUtil.Read(registryConstants.NODE, registryConstants.ADMIN_USERNAME, "admin").Trim();
+            string currentUsername = registryUtil.Read(registryConstants.NODE, registryConstants.ADMIN_USERNAME, "admin").Trim();
             ChangeAdminPasswordForm changeAdminPasswordForm = new ChangeAdminPasswordForm();
-            changeAdminPasswordForm.SetUsername(text);
+            changeAdminPasswordForm.SetUsername(currentUsername);
             if (changeAdminPasswordForm.ShowDialog() != DialogResult.OK)
             {
                 return;
@@ -268,7 +268,7 @@ namespace PRISALIN.Graphics
                     case 0:
                         // The registry is only written after the helper succeeds, and only when
                         // the name differs from the stored one. The value is stored trimmed.
-                        if (username != text)
+                        if (username != currentUsername)
                         {
                             registryUtil.Write(registryConstants.NODE, registryConstants.ADMIN_USERNAME, username.Trim());
                         }
@@ -292,7 +292,7 @@ namespace PRISALIN.Graphics
             }
             catch (Exception ex)
             {
-                Logger.Error((object)"Error changing Admin password", ex);
+                Logger.Error("Error changing Admin password", ex);
                 ShowErrorMessage(ex, Strings.ChangeAdminPassword_Error_DialogTitle);
             }
             finally
@@ -312,32 +312,32 @@ namespace PRISALIN.Graphics
                 }
                 // Local time to the second. Two saves in the same second propose the same default
                 // name.
-                string text = DateTime.Now.ToString("yyyy-MM-dd-HHmmss");
+                string timestamp = DateTime.Now.ToString("yyyy-MM-dd-HHmmss");
                 // The title is turned into a file-name prefix: "™" is removed, spaces become '-',
                 // and any character invalid in a file name becomes '-'. For example, "Abc™ Server"
                 // becomes "Abc-Server".
-                string text2 = webAppFormTitle.Replace("FL=X", "Flex").Replace("™", "").Replace(" ", "-");
-                foreach (char oldValue in Path.GetInvalidFileNameChars())
+                string safeFormTitle = webAppFormTitle.Replace("FL=X", "Flex").Replace("™", "").Replace(" ", "-");
+                foreach (char c in Path.GetInvalidFileNameChars())
                 {
-                    text2 = text2.Replace(oldValue.ToString(), "-");
+                    safeFormTitle = safeFormTitle.Replace(c.ToString(), "-");
                 }
-                string text3 = text2 + "-diagnostics-" + text + ".zip";
-                saveFileDialogLogs.FileName = text3;
-                string text4 = PRISALIN.Graphics.Properties.Settings.Default.LastSaveLogsDirectory;
-                if (string.IsNullOrWhiteSpace(text4))
+                string defaultFileName = safeFormTitle + "-diagnostics-" + timestamp + ".zip";
+                saveFileDialogLogs.FileName = defaultFileName;
+                string previousLogDir = PRISALIN.Graphics.Properties.Settings.Default.LastSaveLogsDirectory;
+                if (string.IsNullOrWhiteSpace(previousLogDir))
                 {
                     saveFileDialogLogs.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
                 }
                 else
                 {
-                    saveFileDialogLogs.InitialDirectory = text4;
+                    saveFileDialogLogs.InitialDirectory = previousLogDir;
                 }
                 if (saveFileDialogLogs.ShowDialog() != DialogResult.OK)
                     return;
                 PRISALIN.Graphics.Properties.Settings.Default.LastSaveLogsDirectory = Path.GetDirectoryName(saveFileDialogLogs.FileName);
                 PRISALIN.Graphics.Properties.Settings.Default.Save();
                 string fileName = saveFileDialogLogs.FileName;
-                Logger.Info((object)("buttonSaveLogs_Click: filename=" + fileName));
+                Logger.Info("buttonSaveLogs_Click: filename=" + fileName);
                 Cursor.Current = Cursors.WaitCursor;
                 // The dialog can return an existing file. That file is removed before the archive
                 // is written.
@@ -350,7 +350,7 @@ namespace PRISALIN.Graphics
             }
             catch (Exception ex)
             {
-                Logger.Error((object)"Error Saving Logs", ex);
+                Logger.Error("Error Saving Logs", ex);
                 ShowErrorMessage(ex, "Save Logs");
             }
             finally
