@@ -580,7 +580,7 @@ namespace PRISALIN.Graphics {
             // Null or fewer than nine characters fails before any counting. For example,
             // "abcdefgh1" has the length and a digit, but fails for lacking an uppercase letter
             // and a special character.
-            if (password == null || password.Length < 9) {
+            if (password == null || password.Length < MinPasswordLength) {
                 return false;
             }
             int digits = 0;

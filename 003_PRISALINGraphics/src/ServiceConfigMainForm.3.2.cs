@@ -454,7 +454,7 @@ namespace PRISALIN.Graphics {
 
     // At least 9 characters, one upper, one lower, one number, one special combination
     private static bool IsStrongPassword(string password) {
-      if (password == null || password.Length < 9) {
+      if (password == null || password.Length < MinPasswordLength) {
         return false;
       }
 

@@ -418,7 +418,7 @@ namespace PRISALIN.Graphics
                 // touching the registry. Any other code goes to the catch.
                 switch (exitCode)
                 {
-                    case 0:
+                    case EXIT_SUCCESS:
                     {
                         // The registry is written only after the tool has succeeded, and only when
                         // the username changed. The stored value is trimmed, matching the trimmed
@@ -429,25 +429,25 @@ namespace PRISALIN.Graphics
                         }
                         break;
                     }
-                    case 3:
+                    case EXIT_SAME_PASSWORD:
                     {
                         ShowErrorMessage(Strings.SamePassword_Error_Message,
                             Strings.ChangeAdminPassword_Error_DialogTitle);
                         return;
                     }
-                    case 2:
+                    case EXIT_WEAK_PASSWORD:
                     {
                         ShowErrorMessage(Strings.WeakPassword_AdminPassword_Error_Message,
                             Strings.WeakPassword_Dialog_Title);
                         return;
                     }
-                    case 4:
+                    case EXIT_USER_NOT_FOUND:
                     {
                         ShowErrorMessage("Admin user not found in database",
                             Strings.ChangeAdminPassword_Error_DialogTitle);
                         return;
                     }
-                    case 5:
+                    case EXIT_INVALID_USERNAME:
                     {
                         ShowErrorMessage("Username must be at least 2 characters, start with a letter, and contain only letters, digits, and underscores (or be a valid email address)",
                             Strings.ChangeAdminPassword_Error_DialogTitle);

@@ -265,7 +265,7 @@ namespace PRISALIN.Graphics
                 // logged by the catch below.
                 switch (exitCode)
                 {
-                    case 0:
+                    case EXIT_SUCCESS:
                         // The registry is only written after the helper succeeds, and only when
                         // the name differs from the stored one. The value is stored trimmed.
                         if (username != currentUsername)
@@ -273,16 +273,16 @@ namespace PRISALIN.Graphics
                             registryUtil.Write(registryConstants.NODE, registryConstants.ADMIN_USERNAME, username.Trim());
                         }
                         break;
-                    case 3:
+                    case EXIT_SAME_PASSWORD:
                         ShowErrorMessage(Strings.SamePassword_Error_Message, Strings.ChangeAdminPassword_Error_DialogTitle);
                         return;
-                    case 2:
+                    case EXIT_WEAK_PASSWORD:
                         ShowErrorMessage(Strings.WeakPassword_AdminPassword_Error_Message, Strings.WeakPassword_Dialog_Title);
                         return;
-                    case 4:
+                    case EXIT_USER_NOT_FOUND:
                         ShowErrorMessage("Admin user not found in database", Strings.ChangeAdminPassword_Error_DialogTitle);
                         return;
-                    case 5:
+                    case EXIT_INVALID_USERNAME:
                         ShowErrorMessage("Username must be at least 2 characters, start with a letter, and contain only letters, digits, and underscores (or be a valid email address)", Strings.ChangeAdminPassword_Error_DialogTitle);
                         return;
                     default:

@@ -712,7 +712,7 @@ namespace PRISALIN.Graphics
 					// to the right. The page inserted last ends up first, so reordering these
 					// blocks changes the final tab order. Insert throws if fewer than four pages
 					// come before that slot.
-					this.tabControl.TabPages.Insert(4, this.tabPageLdap);
+					this.tabControl.TabPages.Insert(InsertDynamicTabsAtIndex, this.tabPageLdap);
 				}
 			}
 			if (this.showLockersPage)
@@ -725,7 +725,7 @@ namespace PRISALIN.Graphics
 				else if (lockersLicensed && !this.tabControl.TabPages.Contains(this.tabLockers))
 				{
 					ServiceConfigMainForm.Logger.Info("Storage Lockers licensed, showing tab page");
-					this.tabControl.TabPages.Insert(4, this.tabLockers);
+					this.tabControl.TabPages.Insert(InsertDynamicTabsAtIndex, this.tabLockers);
 				}
 			}
 			if (this.showPsiaPlaiPage)
@@ -738,7 +738,7 @@ namespace PRISALIN.Graphics
 				else if (psiaLicensed && !this.tabControl.TabPages.Contains(this.tabPsiaPlai))
 				{
 					ServiceConfigMainForm.Logger.Info("PSIA licensed, showing tab page");
-					this.tabControl.TabPages.Insert(4, this.tabPsiaPlai);
+					this.tabControl.TabPages.Insert(InsertDynamicTabsAtIndex, this.tabPsiaPlai);
 				}
 			}
 			// The Engage and DSR checks fold the show flag into the hide condition. These pages
@@ -754,7 +754,7 @@ namespace PRISALIN.Graphics
 			else if (this.showAllegionEngagePage && engageLicensed && !this.tabControl.TabPages.Contains(this.tabPageAllegionEngage))
 			{
 				ServiceConfigMainForm.Logger.Info("Allegion Engage licensed, showing tab page");
-				this.tabControl.TabPages.Insert(4, this.tabPageAllegionEngage);
+				this.tabControl.TabPages.Insert(InsertDynamicTabsAtIndex, this.tabPageAllegionEngage);
 			}
 			if ((!this.showAssaDsrPage || !assaDsrLicensed) && this.tabControl.TabPages.Contains(this.tabPageAssaDsr))
 			{
@@ -764,7 +764,7 @@ namespace PRISALIN.Graphics
 			else if (this.showAssaDsrPage && assaDsrLicensed && !this.tabControl.TabPages.Contains(this.tabPageAssaDsr))
 			{
 				ServiceConfigMainForm.Logger.Info("Assa Abloy DSR licensed, showing tab page");
-				this.tabControl.TabPages.Insert(4, this.tabPageAssaDsr);
+				this.tabControl.TabPages.Insert(InsertDynamicTabsAtIndex, this.tabPageAssaDsr);
 			}
 			if (this.showControllersPage)
 			{
@@ -776,7 +776,7 @@ namespace PRISALIN.Graphics
 				else if (controllersLicensed && !this.tabControl.TabPages.Contains(this.tabControllers))
 				{
 					ServiceConfigMainForm.Logger.Info("Controllers licensed, showing tab page");
-					this.tabControl.TabPages.Insert(4, this.tabControllers);
+					this.tabControl.TabPages.Insert(InsertDynamicTabsAtIndex, this.tabControllers);
 				}
 			}
 		}
